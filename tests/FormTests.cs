@@ -1,7 +1,10 @@
+using System;
 using System.IO;
+using System.Xml.Linq;
 using System.Xml.Serialization;
 using Xunit;
 using eGO.ValidationTypes.FormVersion.v255;
+using eGO.ValidationTypes.FormVersion.v255.Example;
 
 namespace eGO.ValidationTypes.FormVersion.v255.Tests
 {
@@ -202,6 +205,28 @@ namespace eGO.ValidationTypes.FormVersion.v255.Tests
             Assert.Equal("SK-0789", Assert.Single(loaded.UoPTS).CisloOsvedcenia);
             Assert.Null(loaded.UoPTS[0].DatumVydaniaOsvedcenia);
             Assert.Empty(loaded.SekciaZiadatelPO);
+        }
+
+        [Fact]
+        public void Example_PrintsTheFormFileBack()
+        {
+            string path = Path.Combine(AppContext.BaseDirectory, "form.xml");
+            var output = new StringWriter();
+            TextWriter console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                Program.Main(new[] { path });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            XDocument expected = XDocument.Load(path);
+            XDocument printed = XDocument.Parse(output.ToString());
+            // form.xml holds an empty <titulZaFO />, which must come back empty, not dropped.
+            Assert.True(XNode.DeepEquals(expected.Root, printed.Root), output.ToString());
         }
 
         #endregion
